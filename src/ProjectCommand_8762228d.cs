@@ -27,4 +27,23 @@ namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
             return ProjectPlugin.RunCode(this, CommandId, doc, mode);
         }
     }
+
+    public static class ProjectPlugin
+    {
+        // Each command's code by its id; Initialize fills it once.
+        static Dictionary<Guid, Func<RhinoDoc, Result>> code;
+
+        public static void Initialize() =>
+            code ??= new() { [ProjectCommand_8762228d.Instance.CommandId] = Bom };
+
+        public static Result RunCode(Command command, Guid id, RhinoDoc doc, RunMode mode) => code[id](doc);
+
+        // The bill of materials: each name with how many objects carry it.
+        static Result Bom(RhinoDoc doc)
+        {
+            foreach (var group in doc.Objects.GroupBy(o => o.Name))
+                RhinoApp.WriteLine($"{group.Count()} x {group.Key}");
+            return Result.Success;
+        }
+    }
 }
